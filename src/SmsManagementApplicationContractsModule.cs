@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.SmsManagement;
+
+public class SmsManagementApplicationContractsModule : AbpModule
+{
+}
